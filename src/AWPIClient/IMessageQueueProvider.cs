@@ -1,0 +1,7 @@
+namespace SelvoVan.AWPI.AWPIClient
+{
+	public interface IMessageQueueProvider
+	{
+		string MessageQueue { get; }
+	}
+}
