@@ -18,7 +18,7 @@ namespace SelvoVan.AWPI.AWPIClient
 	[Serializable]
 	public class ConnectionRequest : MessageEventArgs, IMessage
 	{
-		#region Fileds
+		#region Fields
 		Guid listenerId = Guid.Empty;
 		ConnectionRequestDetails connectionRequestData;
 		#endregion
